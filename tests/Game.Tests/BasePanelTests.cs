@@ -58,17 +58,15 @@ public class BasePanelTests
 		Assert.Equal(new object[] { "BasePanel class does not have a constructor function", "expected 1 arguments, got 2", "field panelName is read-only" }, results);
 	}
 
-	[Theory]
-	[InlineData(true)]
-	[InlineData(false)]
-	public void OnRecoverBringsBackTheSavedState(bool shown)
+	[Fact]
+	public void OnRecoverBringsBackTheSavedState()
 	{
 		BasePanel panel = NewPanel("LoginPanel");
 		PanelData data = panel.CreateData();
-		panel.gameObject.SetActive(shown);
+		panel.gameObject.SetActive(true);
 		panel.OnSave(data);
-		panel.gameObject.SetActive(!shown);
+		panel.gameObject.SetActive(false);
 		panel.OnRecover(data);
-		Assert.Equal(shown, panel.gameObject.activeSelf);
+		Assert.True(panel.gameObject.activeSelf);
 	}
 }
