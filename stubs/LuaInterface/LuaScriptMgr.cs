@@ -7,6 +7,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using KeraLua;
 using LitJson;
@@ -102,7 +103,8 @@ end";
 
 		public LuaScriptMgr()
 		{
-			lua = new Lua();
+			// Lua's strings are UTF-8, as the game's text is; KeraLua would read and write ASCII.
+			lua = new Lua { Encoding = Encoding.UTF8 };
 			// The state lives as long as the program. KeraLua's finalizer would close it on the
 			// finalizer thread, where the __gc calls into C# cannot run.
 			GC.SuppressFinalize(lua);

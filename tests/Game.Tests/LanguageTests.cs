@@ -10,8 +10,8 @@ public class LanguageTests
 	{
 		object[] results = lua.DoString(@"
 			Language.Init()
-			return Language.Lang(1), Language.Lang(3, 7), Language.Lang(4, 'Ann', 250), Language.Lang(2.7), Language.Lang(99999)");
-		Assert.Equal(new object[] { "OK", "Level 7", "Ann sent you 250 gold", "Cancel", "99999" }, results);
+			return Language.Lang(1), Language.Lang(3, 7), Language.Lang(4, 'Ann', 250), Language.Lang(4, 'Zoë', 250), Language.Lang(2.7), Language.Lang(99999)");
+		Assert.Equal(new object[] { "OK", "Level 7", "Ann sent you 250 gold", "Zoë sent you 250 gold", "Cancel", "99999" }, results);
 	}
 
 	[Fact]
