@@ -184,9 +184,9 @@ public class BaseSDKWrap
 		else
 		{
 			LuaFunction func = LuaScriptMgr.GetLuaFunction(L, 3);
-			arg1 = (param0) => 
+			arg1 = (param0) =>
 			{
-				int top =func.BeginPCall();
+				int top = func.BeginPCall();
 				LuaScriptMgr.PushObject(L, param0);
 				func.PCall(top, 1);
 				func.EndPCall(top);
@@ -220,7 +220,7 @@ public class BaseSDKWrap
 				LuaScriptMgr.PushObject(L, param0);
 				func.PCall(top, 1);
 				func.EndPCall(top);
-			} ;
+			};
 		}
 
 		obj.GetInfo(arg0, arg1);
